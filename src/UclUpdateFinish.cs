@@ -69,7 +69,7 @@ namespace UpdateApp
             this.txtVerDesc.Multiline = true;
             this.txtVerDesc.Name = "txtVerDesc";
             this.txtVerDesc.ReadOnly = true;
-            this.txtVerDesc.ScrollBars = ScrollBars.Horizontal;
+            this.txtVerDesc.ScrollBars = ScrollBars.Vertical;
             this.txtVerDesc.Size = new Size(0x1dc, 0x100);
             this.txtVerDesc.TabIndex = 5;
             this.BackColor = SystemColors.Window;
